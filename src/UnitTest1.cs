@@ -49,6 +49,23 @@ namespace UnitTestProject1
         }
 
         /// <summary>
+        /// Sprawdzenie znaków: ujemny licznik oraz licznik i mianownik ujemne
+        /// </summary>
+        [TestMethod]
+        public void TestZnakow()
+        {
+            var a = new Ulamek(-6, 8);
+            a.Uprosc();
+            Assert.AreEqual(-3, a.Licznik);
+            Assert.AreEqual(4, a.Mianownik);
+
+            var b = new Ulamek(-6, -8);
+            b.Uprosc();
+            Assert.AreEqual(3, b.Licznik);
+            Assert.AreEqual(4, b.Mianownik);
+        }
+
+        /// <summary>
         /// Losowo generowane testy
         /// </summary>
         [TestMethod]
